@@ -1,0 +1,3 @@
+public class UniversalController {
+	public EnemeFiringSounds enemy_sound;
+}
